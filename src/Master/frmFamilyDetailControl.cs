@@ -40,7 +40,7 @@ namespace FamilyDocument.Master
                 where (a.familyheaderid = Isnull(@familyheaderid,a.familyheaderid)) ";
                 // Isnull(@familyheaderid, a.familyheaderid) matches every family when the
                 // parameter is null.
-                Tbl = dbmgrhdr.SetCommand(query,dbmgrhdr.Parameter("@familyheaderid", familyheaderId)).ExecuteDataTable();
+                Tbl = dbmgrhdr.SetCommand(query,dbmgrhdr.Parameter("@familyheaderid", familyheaderId == 0 ? (object)null : familyheaderId)).ExecuteDataTable();
             }
             return Tbl;
 
@@ -92,8 +92,8 @@ namespace FamilyDocument.Master
 
         private void FamilyDetailViewPopUp(string frmview, int detId,int hrdid)
         {
-            frmFamilyDetailEntry frm = new frmFamilyDetailEntry(frmview, detId,hrdid);
-            frm.ShowDialog();            
+            using (frmFamilyDetailEntry frm = new frmFamilyDetailEntry(frmview, detId,hrdid))
+                frm.ShowDialog();            
         }
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -116,15 +116,17 @@ namespace FamilyDocument.Master
                     GrdCtrlFamilymaster_Load(null, null);
                     break;
                 case "Delete":
-                    MessageBox.Show("Delete clicked");
+                    if (rwFamilymaster_1["familydetailid"] != DBNull.Value)
+                        using (DbManager dbmgrdtl = new DbManager())
+                            dbmgrdtl.SetCommand("DELETE FROM tbl_familydetail where familydetailid = @familydetailid",
+                                dbmgrdtl.Parameter("@familydetailid", rwFamilymaster_1["familydetailid"])).ExecuteNonQuery();
                     GrdCtrlFamilymaster_Load(null, null);
                     break;
                 case "View":
-                    // View opens the entry form in "Edit" mode as well, with the same ids as Edit.
                     if (rwFamilymaster_1["familydetailid"] != DBNull.Value)
-                        FamilyDetailViewPopUp("Edit", Convert.ToInt32(rwFamilymaster_1["familydetailid"]), Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                        FamilyDetailViewPopUp("View", Convert.ToInt32(rwFamilymaster_1["familydetailid"]), Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
                     else
-                        FamilyDetailViewPopUp("Edit", 0, Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                        FamilyDetailViewPopUp("View", 0, Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
                     GrdCtrlFamilymaster_Load(null, null);                    
                     break;
                 default:
