@@ -54,13 +54,16 @@ namespace FamilyDocument.Tests
         public void ViewIsReadOnlyWithoutSave()
         {
             GridControl grid = ShowList();
+            Form shown = null;
             Ui.WhileModal(() => Ui.Press(grid, "personname", "Ravi", "View"), dialog =>
             {
+                shown = dialog;
                 Assert.Equal("(VIEW MODE)", Text(dialog, "lblHeader"));
                 Assert.Equal("P1", Text(dialog, "txtPassportNo"));
                 Assert.True(Ui.Find<TextBox>(dialog, "txtPassportNo").ReadOnly);
                 Assert.False(Ui.Find<SimpleButton>(dialog, "btnSave").Visible);
             });
+            Assert.True(shown.IsDisposed);
         }
 
         [Fact]
