@@ -98,35 +98,33 @@ namespace FamilyDocument.Master
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            DevExpress.XtraGrid.Views.Grid.GridView MasterView_1 = (DevExpress.XtraGrid.Views.Grid.GridView)this.GrdCtrlFamilymaster.FocusedView;
-            DataRow rwFamilymaster_1 = GrdVwFamilymaster.GetDataRow(GrdVwFamilymaster.FocusedRowHandle);          
-            object FamilymasterView_1 = MasterView_1.GetFocusedRow();           
+            DataRow rwFamilymaster = GrdVwFamilymaster.GetDataRow(GrdVwFamilymaster.FocusedRowHandle);          
             // The switch is on the button Tag, not its caption, so the "Edit", "View" and "Delete"
             // tags set in the designer must keep these exact spellings.
-            string strBtnClickCaption = e.Button.Tag.ToString();
-            switch (strBtnClickCaption)
+            string strBtnClickTag = e.Button.Tag.ToString();
+            switch (strBtnClickTag)
             {
                 case "Edit":
-                    if (rwFamilymaster_1["familydetailid"] != DBNull.Value)
-                        FamilyDetailViewPopUp("Edit", Convert.ToInt32(rwFamilymaster_1["familydetailid"]), Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                    if (rwFamilymaster["familydetailid"] != DBNull.Value)
+                        FamilyDetailViewPopUp("Edit", Convert.ToInt32(rwFamilymaster["familydetailid"]), Convert.ToInt32(rwFamilymaster["familyheaderid"]));
                     else
-                        FamilyDetailViewPopUp("Edit", 0, Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                        FamilyDetailViewPopUp("Edit", 0, Convert.ToInt32(rwFamilymaster["familyheaderid"]));
                     // ShowDialog blocks until the entry form closes, so this reload picks up
                     // whatever it saved.
                     GrdCtrlFamilymaster_Load(null, null);
                     break;
                 case "Delete":
-                    if (rwFamilymaster_1["familydetailid"] != DBNull.Value)
+                    if (rwFamilymaster["familydetailid"] != DBNull.Value)
                         using (DbManager dbmgrdtl = new DbManager())
                             dbmgrdtl.SetCommand("DELETE FROM tbl_familydetail where familydetailid = @familydetailid",
-                                dbmgrdtl.Parameter("@familydetailid", rwFamilymaster_1["familydetailid"])).ExecuteNonQuery();
+                                dbmgrdtl.Parameter("@familydetailid", rwFamilymaster["familydetailid"])).ExecuteNonQuery();
                     GrdCtrlFamilymaster_Load(null, null);
                     break;
                 case "View":
-                    if (rwFamilymaster_1["familydetailid"] != DBNull.Value)
-                        FamilyDetailViewPopUp("View", Convert.ToInt32(rwFamilymaster_1["familydetailid"]), Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                    if (rwFamilymaster["familydetailid"] != DBNull.Value)
+                        FamilyDetailViewPopUp("View", Convert.ToInt32(rwFamilymaster["familydetailid"]), Convert.ToInt32(rwFamilymaster["familyheaderid"]));
                     else
-                        FamilyDetailViewPopUp("View", 0, Convert.ToInt32(rwFamilymaster_1["familyheaderid"]));
+                        FamilyDetailViewPopUp("View", 0, Convert.ToInt32(rwFamilymaster["familyheaderid"]));
                     GrdCtrlFamilymaster_Load(null, null);                    
                     break;
                 default:

@@ -124,7 +124,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<GridColumn> Columns { get; } = new List<GridColumn>();
         public OptionsView OptionsView { get; } = new OptionsView();
         public int FocusedRowHandle => GridControl.CurrentCell?.RowIndex ?? -1;
-        public object GetFocusedRow() => GetDataRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) =>
             rowHandle < 0 ? null : ((DataRowView)GridControl.Rows[rowHandle].DataBoundItem).Row;
         public void BestFitColumns() => GridControl.AutoResizeColumns();
@@ -145,7 +144,6 @@ namespace DevExpress.XtraGrid
             ReadOnly = true;
         }
         public BaseView MainView { get; set; }
-        public BaseView FocusedView => MainView;
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public event EventHandler Load;
