@@ -20,7 +20,6 @@ namespace FamilyDocument
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new LoginInfo.frmLogin());
-            return;
         }
     }
 }
