@@ -13,7 +13,11 @@ if [ -n "$packages" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages
 fi
 version=$(ls /usr/lib/postgresql | sort -n | tail -1)
-pg_ctlcluster "$version" main start >/dev/null 2>&1 || pg_ctlcluster "$version" main status >/dev/null
+pg_ctlcluster "$version" main start >/dev/null 2>&1 || pg_ctlcluster "$version" main status >/dev/null || {
+    # a server killed just before leaves the socket's lock file, naming a process not yet reaped
+    rm -f /var/run/postgresql/.s.PGSQL.*.lock
+    pg_ctlcluster "$version" main start
+}
 sql() { runuser -u postgres -- psql -qtAc "$1"; }
 [ "$(sql "SELECT 1 FROM pg_roles WHERE rolname = 'familydocument'")" = 1 ] ||
     sql "CREATE ROLE familydocument LOGIN PASSWORD 'familydocument'"
